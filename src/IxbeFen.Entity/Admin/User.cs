@@ -1,0 +1,17 @@
+using DapperQ.Mapping;
+using IxbeFen.Entity.DataBinding;
+using System.Runtime.Serialization;
+
+namespace IxbeFen.Entity
+{
+    [Mysql]
+    [Tablename("usr")]
+    [DataContract]
+    public class User : UserBase
+    {
+        public User()
+        { 
+
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace IxbeFen.Entity.Enums
+{
+    public enum SaveMode
+    {
+        Insert,
+        Update
+    }
+}
