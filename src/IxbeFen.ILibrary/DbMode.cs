@@ -1,0 +1,7 @@
+namespace IxbeFen.ILibrary
+{
+    public enum DbMode
+    {
+        Wrte
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace IxbeFen.ILibrary
+{
+    [DataContract]
+    public abstract class EntityBase
+    {
+    }
+}
