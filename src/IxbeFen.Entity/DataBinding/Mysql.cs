@@ -7,10 +7,10 @@ namespace IxbeFen.Entity.DataBinding
     {
         public Mysql()
         {
-            var ConnectionStrings = ConfigurationManager.ConnectionStrings["Mysql"];
-            ConnectionString = ConnectionStrings.ConnectionString;
-            ProviderName = ConnectionStrings.ProviderName;
-            Name = ConnectionStrings.Name;
+            var settings = ConfigurationManager.ConnectionStrings["Mysql"];
+            ConnectionString = settings.ConnectionString;
+            ProviderName = settings.ProviderName;
+            Name = settings.Name;
             DbMode = DbMode.Wrte;
         }
     }
